@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class MainMenu : MonoBehaviour
 {
+    // The high-score panel (tag "Bunny") and the credits panel (tag "Controls").
+    public GameObject hsPage;
+    public GameObject Crd;
+
     public MainMenu() {
     }
 
