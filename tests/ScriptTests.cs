@@ -7,11 +7,15 @@ using Xunit;
 
 /// <summary>
 /// Drives the scripts as the engine does, each test from a freshly loaded scene that the example's
-/// host builds.
+/// host builds, with no key held.
 /// </summary>
 public class ScriptTests
 {
-    public ScriptTests() => Application.levelLoaded = Host.Build;
+    public ScriptTests()
+    {
+        Application.levelLoaded = Host.Build;
+        Input.SetKey(KeyCode.E, false);
+    }
 
     static bool Shown(string name) => GameObject.Find(name) != null;
 
@@ -154,23 +158,27 @@ public class ScriptTests
 
     /// <summary>
     /// Item1 with Shopper, Item with Shopper0, arm to tv with Shopper4 to Shopper24 and Perfume with
-    /// Shopper25; every item but the apple leaves itemsCollected as it is.
+    /// Shopper25, with the name that each item's objects start with.
+    /// </summary>
+    static readonly (string item, string shopper, string name)[] pairs = new[] { ("Item1", "Shopper", "apple"), ("Item", "Shopper0", "fish") }
+        .Concat(new[] { "Arm", "Banana", "CD", "Cuff", "Donut", "Dress", "Game", "Glasses", "Hat", "Headphones", "Laptop",
+            "Leek", "Mask", "Necklace", "OJ", "Phone", "Purse", "Soda", "Star", "Tulip", "TV" }.Select((tag, i) => (tag, "Shopper" + (i + 4), tag.ToLower())))
+        .Append(("Perfume", "Shopper25", "perfume"))
+        .ToArray();
+
+    /// <summary>
+    /// Every item but the apple leaves itemsCollected as it is.
     /// </summary>
     [Fact]
     public void EachItemGoesToItsOwnShopper()
     {
-        string[] alphabetical = { "Arm", "Banana", "CD", "Cuff", "Donut", "Dress", "Game", "Glasses", "Hat", "Headphones", "Laptop",
-            "Leek", "Mask", "Necklace", "OJ", "Phone", "Purse", "Soda", "Star", "Tulip", "TV" };
-        var pairs = new[] { ("Item1", "Shopper", "apple"), ("Item", "Shopper0", "fish") }
-            .Concat(alphabetical.Select((tag, i) => (tag, "Shopper" + (i + 4), tag.ToLower())))
-            .Append(("Perfume", "Shopper25", "perfume"));
         var pickUp = LoadMarket();
-
         foreach (var (item, shopper, name) in pairs)
         {
             Enter(shopper);
             Assert.True(Shown(name + "Text"), shopper);
             Exit(shopper);
+            Assert.False(Shown(name + "Text"), shopper);
 
             Enter(item);
             Assert.True(Shown(name + "Pic"), item);
@@ -182,5 +190,19 @@ public class ScriptTests
             Assert.False(pickUp.bagfull, shopper);
         }
         Assert.Equal(1, pickUp.itemsCollected);
+    }
+
+    [Fact]
+    public void EveryItemCanBeDropped()
+    {
+        var pickUp = LoadMarket();
+        Input.SetKey(KeyCode.E, true);
+        foreach (var (item, _, name) in pairs)
+        {
+            Enter(item);
+            Host.Frame();
+            Assert.False(Shown(name + "Pic"), item);
+            Assert.False(pickUp.bagfull, item);
+        }
     }
 }
