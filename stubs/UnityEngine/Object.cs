@@ -24,7 +24,7 @@ namespace UnityEngine
 
         readonly List<Component> components = new List<Component>();
 
-        public string name { get; set; }
+        public string name { get; }
         public string tag { get; set; } = "Untagged";
         public bool active { get; private set; } = true;
         public Transform transform { get; }
