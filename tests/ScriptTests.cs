@@ -124,6 +124,8 @@ public class ScriptTests
         Assert.False(Shown("fishThanks"));
         Assert.False(Shown("fishText"));
         Assert.True(Shown("applePic"));
+        Exit("Shopper0");
+        Assert.True(pickUp.bagfull);
 
         Enter("Shopper");
         Assert.True(Shown("appleThanks"));

@@ -118,7 +118,7 @@ public class Pick_Up_Item : MonoBehaviour
     public bool bagfull = false;
     /// <summary>
     /// bagfull blocks pickups and request texts while true. It is cleared by the E drop or by
-    /// leaving a shopper while it is true. itemsCollected rises only on the Item1 pickup.
+    /// leaving a shopper whose thank-you is shown. itemsCollected rises only on the Item1 pickup.
     /// </summary>
     public int itemsCollected = 0;
 
@@ -732,8 +732,8 @@ public class Pick_Up_Item : MonoBehaviour
     }
 
     /// <summary>
-    /// Leaving a shopper hides its request. If bagfull is set, it also hides the thank-you and
-    /// frees the hands.
+    /// Leaving a shopper hides its request. If its thank-you is shown, it also hides it and frees
+    /// the hands.
     /// </summary>
     void OnTriggerExit2D(Collider2D other)
     {
@@ -742,7 +742,7 @@ public class Pick_Up_Item : MonoBehaviour
         {
             appleText.gameObject.SetActive(false);
             // This is where a finished delivery frees the hands for the next pickup.
-            if (bagfull)
+            if (appleThanks.active)
             {
                 bagfull = false;
                 appleThanks.gameObject.SetActive(false);
@@ -751,7 +751,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper0")
         {
             fishText.gameObject.SetActive(false);
-            if (bagfull)
+            if (fishThanks.active)
             {
                 bagfull = false;
                 fishThanks.gameObject.SetActive(false);
@@ -762,7 +762,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper4")
         {
             armText.gameObject.SetActive(false);
-            if (bagfull)
+            if (armThanks.active)
             {
                 bagfull = false;
                 armThanks.gameObject.SetActive(false);
@@ -773,7 +773,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper5")
         {
             bananaText.gameObject.SetActive(false);
-            if (bagfull)
+            if (bananaThanks.active)
             {
                 bagfull = false;
                 bananaThanks.gameObject.SetActive(false);
@@ -784,7 +784,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper6")
         {
             cdText.gameObject.SetActive(false);
-            if (bagfull)
+            if (cdThanks.active)
             {
                 bagfull = false;
                 cdThanks.gameObject.SetActive(false);
@@ -795,7 +795,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper7")
         {
             cuffText.gameObject.SetActive(false);
-            if (bagfull)
+            if (cuffThanks.active)
             {
                 bagfull = false;
                 cuffThanks.gameObject.SetActive(false);
@@ -806,7 +806,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper8")
         {
             donutText.gameObject.SetActive(false);
-            if (bagfull)
+            if (donutThanks.active)
             {
                 bagfull = false;
                 donutThanks.gameObject.SetActive(false);
@@ -817,7 +817,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper9")
         {
             dressText.gameObject.SetActive(false);
-            if (bagfull)
+            if (dressThanks.active)
             {
                 bagfull = false;
                 dressThanks.gameObject.SetActive(false);
@@ -828,7 +828,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper10")
         {
             gameText.gameObject.SetActive(false);
-            if (bagfull)
+            if (gameThanks.active)
             {
                 bagfull = false;
                 gameThanks.gameObject.SetActive(false);
@@ -839,7 +839,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper11")
         {
             glassesText.gameObject.SetActive(false);
-            if (bagfull)
+            if (glassesThanks.active)
             {
                 bagfull = false;
                 glassesThanks.gameObject.SetActive(false);
@@ -850,7 +850,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper12")
         {
             hatText.gameObject.SetActive(false);
-            if (bagfull)
+            if (hatThanks.active)
             {
                 bagfull = false;
                 hatThanks.gameObject.SetActive(false);
@@ -862,7 +862,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper13")
         {
             headphonesText.gameObject.SetActive(false);
-            if (bagfull)
+            if (headphonesThanks.active)
             {
                 bagfull = false;
                 headphonesThanks.gameObject.SetActive(false);
@@ -873,7 +873,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper14")
         {
             laptopText.gameObject.SetActive(false);
-            if (bagfull)
+            if (laptopThanks.active)
             {
                 bagfull = false;
                 laptopThanks.gameObject.SetActive(false);
@@ -885,7 +885,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper15")
         {
             leekText.gameObject.SetActive(false);
-            if (bagfull)
+            if (leekThanks.active)
             {
                 bagfull = false;
                 leekThanks.gameObject.SetActive(false);
@@ -896,7 +896,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper16")
         {
             maskText.gameObject.SetActive(false);
-            if (bagfull)
+            if (maskThanks.active)
             {
                 bagfull = false;
                 maskThanks.gameObject.SetActive(false);
@@ -908,7 +908,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper17")
         {
             necklaceText.gameObject.SetActive(false);
-            if (bagfull)
+            if (necklaceThanks.active)
             {
                 bagfull = false;
                 necklaceThanks.gameObject.SetActive(false);
@@ -919,7 +919,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper18")
         {
             ojText.gameObject.SetActive(false);
-            if (bagfull)
+            if (ojThanks.active)
             {
                 bagfull = false;
                 ojThanks.gameObject.SetActive(false);
@@ -930,7 +930,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper19")
         {
             phoneText.gameObject.SetActive(false);
-            if (bagfull)
+            if (phoneThanks.active)
             {
                 bagfull = false;
                 phoneThanks.gameObject.SetActive(false);
@@ -942,7 +942,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper20")
         {
             purseText.gameObject.SetActive(false);
-            if (bagfull)
+            if (purseThanks.active)
             {
                 bagfull = false;
                 purseThanks.gameObject.SetActive(false);
@@ -954,7 +954,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper21")
         {
             sodaText.gameObject.SetActive(false);
-            if (bagfull)
+            if (sodaThanks.active)
             {
                 bagfull = false;
                 sodaThanks.gameObject.SetActive(false);
@@ -966,7 +966,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper22")
         {
             starText.gameObject.SetActive(false);
-            if (bagfull)
+            if (starThanks.active)
             {
                 bagfull = false;
                 starThanks.gameObject.SetActive(false);
@@ -977,7 +977,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper23")
         {
             tulipText.gameObject.SetActive(false);
-            if (bagfull)
+            if (tulipThanks.active)
             {
                 bagfull = false;
                 tulipThanks.gameObject.SetActive(false);
@@ -988,7 +988,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper24")
         {
             tvText.gameObject.SetActive(false);
-            if (bagfull)
+            if (tvThanks.active)
             {
                 bagfull = false;
                 tvThanks.gameObject.SetActive(false);
@@ -999,7 +999,7 @@ public class Pick_Up_Item : MonoBehaviour
         if (other.tag == "Shopper25")
         {
             perfumeText.gameObject.SetActive(false);
-            if (bagfull)
+            if (perfumeThanks.active)
             {
                 bagfull = false;
                 perfumeThanks.gameObject.SetActive(false);
