@@ -1,15 +1,10 @@
-using System;
 using UnityEngine;
 
-[Serializable]
-public partial class MainMenu : MonoBehaviour
+public class MainMenu : MonoBehaviour
 {
     // The high-score panel (tag "Bunny") and the credits panel (tag "Controls").
     public GameObject hsPage;
     public GameObject Crd;
-
-    public MainMenu() {
-    }
 
     public virtual void Start()
     {
