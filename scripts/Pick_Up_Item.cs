@@ -8,12 +8,12 @@ using UnityEngine;
 public class Pick_Up_Item : MonoBehaviour
 {
     //TEXTS---------
-    public GameObject appleText;
     /// <summary>
     /// Each item has three objects. Text is the shopper's request, Thanks is the thank-you and Pic
     /// is the picture of the carried item. An active Pic is what marks that item as carried, and
     /// delivery tests it.
     /// </summary>
+    public GameObject appleText;
     public GameObject appleThanks;
     public GameObject applePic;
 
@@ -115,11 +115,11 @@ public class Pick_Up_Item : MonoBehaviour
     public GameObject itemInHand;
 
     //Booleans---------
-    public bool bagfull = false;
     /// <summary>
     /// bagfull blocks pickups and request texts while true. It is cleared by the E drop or by
     /// leaving a shopper whose thank-you is shown. itemsCollected rises only on the Item1 pickup.
     /// </summary>
+    public bool bagfull = false;
     public int itemsCollected = 0;
 
     // Update is called once per frame
